@@ -1,0 +1,28 @@
+namespace SelvoFen.KlinikSoft.EFatura.Data.Entities
+{
+    /// <summary>
+    /// One row holds two parallel credential sets: the plain-named live fields and the
+    /// TEST-suffixed fields.
+    /// </summary>
+    public class EFaturaAccount : BaseEntity
+    {
+        public EFaturaAccount()
+        { 
+
+        }
+
+        public long KAYITID { get; set; }
+        public string KULLANICIADI { get; set; }
+        public string PAROLA { get; set; }
+        public string WEBSERVICEURI { get; set; }
+       
+        public string KULLANICIADITEST { get; set; }
+        public string PAROLATEST { get; set; }
+        public string WEBSERVICEURITEST { get; set; }
+        /// <summary>
+        /// A non-nullable bool, so a missing value reads as false rather than null.
+        /// </summary>
+        public bool GERCEKMI { get; set; }
+       
+    }
+}
