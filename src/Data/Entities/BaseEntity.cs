@@ -1,4 +1,3 @@
-using SelvoFen.KlinikSoft.EFatura.Data.Configurations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq.Expressions;
 

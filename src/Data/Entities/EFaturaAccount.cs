@@ -5,6 +5,8 @@ namespace SelvoFen.KlinikSoft.EFatura.Data.Entities
 {
     /// <summary>
     /// One stored provider account. GERCEKMI chooses between the live and test service URIs.
+    /// One row holds two parallel credential sets: the plain-named live fields and the
+    /// TEST-suffixed fields.
     /// </summary>
     public class EFaturaAccount : BaseEntity
     {
@@ -20,6 +22,9 @@ namespace SelvoFen.KlinikSoft.EFatura.Data.Entities
         public string KULLANICIADITEST { get; set; }
         public string PAROLATEST { get; set; }
         public string WEBSERVICEURITEST { get; set; }
+        /// <summary>
+        /// A non-nullable bool, so a missing value reads as false rather than null.
+        /// </summary>
         public bool GERCEKMI { get; set; }
         #endregion
     }

@@ -1,0 +1,9 @@
+namespace SelvoFen.KlinikSoft.EFatura.Interfaces
+{
+  /// <summary>
+  /// Common type of the BLLs; callers cast it to the concrete BLL they need.
+  /// </summary>
+  public interface IBaseBLL
+  {
+  }
+}
