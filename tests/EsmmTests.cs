@@ -136,6 +136,7 @@ namespace SelvoFen.KlinikSoft.EFatura.Tests
       Assert.Equal("0", Ayarlar.IniOku("EFaturaIptal", "Hata"));
       Assert.Equal("100", Ayarlar.IniOku("EFaturaIptal", "statusCode"));
       Assert.NotEqual("", Ayarlar.IniOku("EFaturaIptal", "StatusSonuc"));
+      Ayarlar.IniYaz("EFaturaSorgulama", "statusCode", "");
       Calistir("SMMSORGULA", "1", "false", ettn, "1");
       Assert.Equal("2", Ayarlar.IniOku("EFaturaSorgulama", "statusCode"));
     }
