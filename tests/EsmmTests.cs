@@ -4,7 +4,6 @@ namespace SelvoFen.KlinikSoft.EFatura.Tests
   using System.Diagnostics;
   using System.IO;
   using System.Linq;
-  using System.Xml.Serialization;
 
   using FirebirdSql.Data.FirebirdClient;
   using SelvoFen.KlinikSoft.EFatura.Code;
@@ -148,11 +147,9 @@ namespace SelvoFen.KlinikSoft.EFatura.Tests
 
       Calistir("SMMPDF", "1", "false", ettn, "1");
 
-      using (FileStream dosya = File.OpenRead(Path.Combine(Kok, "Ebelge", ettn + ".pdf")))
-      {
-        VoucherData belge = (VoucherData)new XmlSerializer(typeof(VoucherData)).Deserialize(dosya);
-        Assert.Contains("10000000146", System.Text.Encoding.ASCII.GetString(belge.Data));
-      }
+      string belge = File.ReadAllText(Path.Combine(Kok, "Ebelge", ettn + ".pdf"));
+      Assert.StartsWith("%PDF-", belge);
+      Assert.Contains("10000000146", belge);
     }
 
     [Fact]

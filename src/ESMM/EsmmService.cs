@@ -391,7 +391,7 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
                        {
                            new AdditionalData{Id="1",Name="Not",Value= _model.Aciklama},
                            new AdditionalData{Id="2",Name="Not",Value= "Yalnız:" + _model.Yaziyla},
-                           new AdditionalData{Id="3",Name="Not",Value= "iletişim için " + _model.BelgeyiGonderenMail + "adresine e-posta gönderebilirsiniz"}
+                           new AdditionalData{Id="3",Name="Not",Value= "iletişim için " + _model.BelgeyiGonderenMail + " adresine e-posta gönderebilirsiniz"}
                        },
                        Notification = new DocumentNotificationInfo()
                        {
@@ -551,10 +551,7 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
                 data = result.Value;
 
                 byte[] bytes;
-                XmlSerializer serializer = new XmlSerializer(typeof(VoucherData));
-                MemoryStream ms = new MemoryStream();
-                serializer.Serialize(ms, data);
-                bytes = ms.ToArray();
+                bytes = data.Data;
                 File.WriteAllBytes(path, bytes);
 
                 Process.Start(path);
