@@ -11,7 +11,6 @@ using SelvoFen.KlinikSoft.EFatura.General;
 using SelvoFen.KlinikSoft.EFatura.Code;
 using System.ServiceModel;
 using System.IO;
-using System.Xml.Serialization;
 using System.Windows.Forms;
 using System.Reflection;
 
@@ -69,15 +68,14 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
         public void FaturayiHazirla(long id)
         {
             MyIsletmeBLL = new IsletmeBLL();
-            Isletme = new Isletme();
             // Takes whichever business record with a positive id comes back first; only its e-mail
             // is used later.
-            Isletme = (Isletme)(MyIsletmeBLL as IsletmeBLL).GetSingleRecord(x => x.KAYITID > 0);
+            Isletme = (MyIsletmeBLL as IsletmeBLL).GetSingleRecord(x => x.KAYITID > 0);
 
-            AktifFatura = (Fatura)(MyFaturaBLL as FaturaBLL).GetSingleRecord(x => x.KAYITID == id);
-            FaturaSatirlari = (List<FaturaDetay>)(MyFaturaDetayBLL as FaturaDetayBLL).Select(x => x.FATURAID == AktifFatura.KAYITID);
+            AktifFatura = (MyFaturaBLL as FaturaBLL).GetSingleRecord(x => x.KAYITID == id);
+            FaturaSatirlari = (MyFaturaDetayBLL as FaturaDetayBLL).Select(x => x.FATURAID == AktifFatura.KAYITID);
             // One withholding rate from the invoice header is applied to every line.
-            decimal _stopajOrani = AktifFatura.STOPAJORAN;
+            decimal stopajOrani = AktifFatura.STOPAJORAN;
 
             List<FaturaSatirViewModel> satirListesi = new List<FaturaSatirViewModel>();
             foreach (FaturaDetay item in FaturaSatirlari)
@@ -90,10 +88,10 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
                     IslemAdi = item.ISLEMADI,
                     KdvHaricSatirToplami = item.KDVSIZSATIRTOPLAMI,
                     Matrah = item.KDVHARICINDIRIMLITOPLAM,
-                    VergiOrani = (decimal)(item.KDVORANI),
+                    VergiOrani = item.KDVORANI,
                     VergiTutari = item.KDVTUTARI,
-                    StopajOrani = _stopajOrani,
-                    StopajTutari = (item.KDVHARICINDIRIMLITOPLAM * _stopajOrani) / 100
+                    StopajOrani = stopajOrani,
+                    StopajTutari = (item.KDVHARICINDIRIMLITOPLAM * stopajOrani) / 100
 
                 });
             }
@@ -101,7 +99,7 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
             // BelgeGuid is new on every construction, so each instance gives the receipt a fresh
             // ETTN. The currency is fixed to TRY at rate 1, and both ToplamTutar and OdenecekTutar
             // take the invoice grand total.
-            FaturaViewModel model = new FaturaViewModel
+            _model = new FaturaViewModel
             {
                 AdiSoyadi = AktifFatura.CARI,
                 BelgeGuid = Guid.NewGuid(),
@@ -131,8 +129,6 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
                 Kdv10 = Convert.ToDecimal(AktifFatura.KDV10),
                 Kdv20 = Convert.ToDecimal(AktifFatura.KDV20)
             };
-
-            _model = model;
         }
         /// <summary>
         /// Loads the stored account with the given id. GERCEKMI selects the live or test service
@@ -143,9 +139,8 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
             MyFaturaBLL = new FaturaBLL();
             MyFaturaDetayBLL = new FaturaDetayBLL();
             FaturaSatirlari = new List<FaturaDetay>();
-            EFaturaAccount = new EFaturaAccount();
             MyFaturaAccountBLL = new EFaturaAccountBLL();
-            EFaturaAccount = (EFaturaAccount)(MyFaturaAccountBLL as EFaturaAccountBLL).GetSingleRecord(x => x.KAYITID == eFaturaAccountId);
+            EFaturaAccount = (MyFaturaAccountBLL as EFaturaAccountBLL).GetSingleRecord(x => x.KAYITID == eFaturaAccountId);
 
             _userName = EFaturaAccount.KULLANICIADI;
             _userPassword = EFaturaAccount.PAROLA;
@@ -194,14 +189,9 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
 
             // The array is sized to the line count, and the counter below fills it in order.
             ArrayOfEArsivVeriSerbestMeslekMakbuzMalHizmetMalHizmet[] malHizmetSatirlari = new ArrayOfEArsivVeriSerbestMeslekMakbuzMalHizmetMalHizmet[_model.FaturaSatirlari.Count];
-            vergiBilgiTypeVergi[] stopajSatiri = new vergiBilgiTypeVergi[]
-            {
-
-            };
             int counter = 0;
             foreach (var item in _model.FaturaSatirlari)
             {
-                ArrayOfEArsivVeriSerbestMeslekMakbuzMalHizmetMalHizmet tmpKalem;
                 // Each line carries two taxes on the same base: code Item0015 with the VAT figures
                 // and code Item0003 with the withholding figures.
                 ArrayOfEArsivVeriSerbestMeslekMakbuzMalHizmetMalHizmet satir = new ArrayOfEArsivVeriSerbestMeslekMakbuzMalHizmetMalHizmet
@@ -230,19 +220,17 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
                         }
                     }
                 };
-                tmpKalem = satir;
                 malHizmetSatirlari[counter] = satir;
                 counter++;
             }
 
-            vergiBilgiType tmpVergiBilgisi = new vergiBilgiType();
-            vergiBilgiTypeVergi[] tmpEfaturaVergiSatirlari = null;
+            vergiBilgiType vergiBilgisi = new vergiBilgiType();
 
 
-            // Despite its name, this list gathers the header-level withholding entry plus one VAT
-            // entry per rate. Each entry is added only when its amount is positive, so a zero
-            // amount leaves it out and an all-zero invoice sends an empty tax list.
-            List<vergiBilgiTypeVergi> tmpStopajSatirlari = new List<vergiBilgiTypeVergi>();
+            // This list gathers the header-level withholding entry plus one VAT entry per rate. Each
+            // entry is added only when its amount is positive, so a zero amount leaves it out and an
+            // all-zero invoice sends an empty tax list.
+            List<vergiBilgiTypeVergi> vergiSatirlari = new List<vergiBilgiTypeVergi>();
 
             // Every header entry uses the whole invoice base as its matrah, even when several VAT
             // rates are present.
@@ -256,7 +244,7 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
                     vergiOraniSpecified = true,
                     matrah = _model.Matrah
                 };
-                tmpStopajSatirlari.Add(tmpSatir);
+                vergiSatirlari.Add(tmpSatir);
             }
             if (_model.Kdv8 > 0)
             {
@@ -268,7 +256,7 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
                     vergiOraniSpecified = true,
                     matrah = _model.Matrah
                 };
-                tmpStopajSatirlari.Add(tmpSatir);
+                vergiSatirlari.Add(tmpSatir);
             }
             if (_model.Kdv18 > 0)
             {
@@ -280,7 +268,7 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
                     vergiOraniSpecified = true,
                     matrah = _model.Matrah
                 };
-                tmpStopajSatirlari.Add(tmpSatir);
+                vergiSatirlari.Add(tmpSatir);
             }
             if (_model.Kdv10 > 0)
             {
@@ -292,7 +280,7 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
                     vergiOraniSpecified = true,
                     matrah = _model.Matrah
                 };
-                tmpStopajSatirlari.Add(tmpSatir);
+                vergiSatirlari.Add(tmpSatir);
             }
             if (_model.Kdv20 > 0)
             {
@@ -304,11 +292,10 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
                     vergiOraniSpecified = true,
                     matrah = _model.Matrah
                 };
-                tmpStopajSatirlari.Add(tmpSatir);
+                vergiSatirlari.Add(tmpSatir);
             }
 
-            tmpEfaturaVergiSatirlari = tmpStopajSatirlari.ToArray();
-            tmpVergiBilgisi.vergi = tmpEfaturaVergiSatirlari;
+            vergiBilgisi.vergi = vergiSatirlari.ToArray();
 
             eArsivVeriSerbestMeslekMakbuz voucherInvoice = new eArsivVeriSerbestMeslekMakbuz
             {
@@ -321,13 +308,13 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
                 kur = _model.Kur,
                 kurSpecified = true,
                 belgeTarihi = _model.BelgeTarihi,
-                belgeZamani = Convert.ToString(_model.BelgeZamani),
+                belgeZamani = _model.BelgeZamani,
                 ETTN = _model.BelgeGuid.ToString(),
                 gonderimSekli = eArsivVeriSerbestMeslekMakbuzGonderimSekli.ELEKTRONIK,
                 malHizmetBilgisi = malHizmetSatirlari,
                 odenecekTutar = _model.OdenecekTutar,
                 toplamTutar = _model.ToplamTutar,
-                vergiBilgisi = tmpVergiBilgisi,
+                vergiBilgisi = vergiBilgisi,
 
             };
 
@@ -547,12 +534,7 @@ namespace SelvoFen.KlinikSoft.EFatura.ESMM
 
             if (result.IsSucceded)
             {
-                VoucherData data = new VoucherData();
-                data = result.Value;
-
-                byte[] bytes;
-                bytes = data.Data;
-                File.WriteAllBytes(path, bytes);
+                File.WriteAllBytes(path, result.Value.Data);
 
                 Process.Start(path);
             }
