@@ -29,7 +29,6 @@ namespace SelvoFen.KlinikSoft.EFatura
     /// </summary>
     public static string RakamiYaziyaCevir(decimal tutar)
     {
-      var Returnstr = "";
       // The comma replacement lets IndexOf(',') find the separator whether the current culture
       // writes F2 with a dot or a comma.
       string tutarst = tutar.ToString("F2").Replace('.', ',');
@@ -45,10 +44,10 @@ namespace SelvoFen.KlinikSoft.EFatura
 
       // Pads to 18 digits so each three-digit group lines up with a scale word; more than 18
       // integer digits would misalign the groups.
-      basamaklar = basamaklar.PadLeft((int)(hane * 3), '0');
+      basamaklar = basamaklar.PadLeft(hane * 3, '0');
 
       var sonuc = "";
-      for (int i = 0; i < (int)(hane * 3); i += 3)
+      for (int i = 0; i < hane * 3; i += 3)
       {
         binler = "";
         if (basamaklar.Substring(i, 1) != "0")
@@ -88,9 +87,7 @@ namespace SelvoFen.KlinikSoft.EFatura
       else
         sonuc += "SIFIR Kr.";
 
-      Returnstr = sonuc;
-
-      return Returnstr;
+      return sonuc;
     }
   }
 }

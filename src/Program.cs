@@ -10,9 +10,7 @@ namespace SelvoFen.KlinikSoft.EFatura
     [STAThread]
     private static void Main(string[] args)
     {
-      // Parametreler.Set takes object[], so the string array is passed as objects.
-      object[] passedArgs = args;
-      Parametreler.Set(passedArgs);
+      Parametreler.Set(args);
 
       Cursor.Current = Cursors.PanNE;
 

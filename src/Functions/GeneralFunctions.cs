@@ -1,7 +1,6 @@
 namespace SelvoFen.KlinikSoft.EFatura.Functions
 {
   using System;
-  using System.Configuration;
   using System.Data.Entity;
   using System.IO;
   using System.Reflection;
@@ -44,30 +43,22 @@ namespace SelvoFen.KlinikSoft.EFatura.Functions
     {
       ServerTipi = "0";
 
-      System.Configuration.Configuration configFile;
-      configFile = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-
       DirectoryInfo directory = new DirectoryInfo(Assembly.GetExecutingAssembly().Location);
       // The settings folder sits two levels above the assembly's full path, so one level above the
       // folder holding the executable.
-      var dirr = directory.Parent.Parent.FullName;
-      INIDosya.INIDosya INI2 = new INIDosya.INIDosya(dirr + @"\AYARLAR\GENELAYARLAR.LOCAL");
+      var ayarKlasoru = directory.Parent.Parent.FullName;
+      INIDosya.INIDosya Ini = new INIDosya.INIDosya(ayarKlasoru + @"\AYARLAR\GENELAYARLAR.LOCAL");
 
-      mydatasource = INI2.IniOku("EFATURACONN", "DataSource");
-      myDatabase = INI2.IniOku("EFATURACONN", "Database");
-
-
-      string myconnectionstring;
+      mydatasource = Ini.IniOku("EFATURACONN", "DataSource");
+      myDatabase = Ini.IniOku("EFATURACONN", "Database");
 
       // ServerType 0 means a Firebird server rather than an embedded engine.
-      myconnectionstring = "User=SYSDBA;Password=<DB_PASSWORD>;" +
+      return "User=SYSDBA;Password=<DB_PASSWORD>;" +
         "Database=" + myDatabase + ";" +
         "DataSource=" + mydatasource + "; Port = 3050; " +
         "Dialect = 3;Charset = UTF8; Role =; Connection lifetime = 15;" +
             "Pooling = true; MinPoolSize = 0; MaxPoolSize = 50; Packet Size = 8192; " +
             "ServerType = " + ServerTipi + ";";//Normalde 0 olacak
-
-      return myconnectionstring;
     }
 
     /// <summary>
@@ -76,13 +67,12 @@ namespace SelvoFen.KlinikSoft.EFatura.Functions
     /// </summary>
     public static Tuple<string, string> AdSoyad(string AdiSoyadi)
     {
-      string[] elements;
       string adi = "";
       string soyadi = "";
-      elements = AdiSoyadi.Split(' ');
+      string[] elements = AdiSoyadi.Split(' ');
       for (int i = 0; i < elements.Length; i++)
       {
-        if (!(i == elements.Length - 1))
+        if (i != elements.Length - 1)
         {
           adi = adi + elements[i] + " ";
         }
@@ -91,9 +81,7 @@ namespace SelvoFen.KlinikSoft.EFatura.Functions
           soyadi += elements[i];
         }
       }
-      Tuple<string, string> tpl;
-      tpl = new Tuple<string, string>(adi, soyadi);
-      return tpl;
+      return new Tuple<string, string>(adi, soyadi);
     }
 
   }
