@@ -31,7 +31,7 @@ namespace SelvoFen.KlinikSoft.EFatura.Models
     public string MakbuzNo { get; set; }
     public string Aciklama { get; set; }
     /// <summary>
-    /// Presumably filled by FileFunctions.RakamiYaziyaCevir.
+    /// Filled from the invoice's stored YAZIYLAGENELTOPLAM.
     /// </summary>
     public string Yaziyla { get; set; }
     public string EMail { get; set; }

@@ -28,8 +28,8 @@ namespace SelvoFen.KlinikSoft.EFatura.Data.Entities
         public decimal KDVHARICINDIRIMLITOPLAM { get; set; }
       
         /// <summary>
-        /// SIL is an int here but is also an int on Fatura. Keep their meanings aligned when
-        /// filtering lines by it.
+        /// SIL is an int here, as on Fatura. Keep their meanings aligned when filtering lines by
+        /// it.
         /// </summary>
         public int SIL { get; set; }
     }
